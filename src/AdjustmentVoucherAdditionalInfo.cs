@@ -1,0 +1,24 @@
+using System.Data.Common;
+using System.Runtime.Serialization;
+
+using PELTANIX.VUE.Common.Entities;
+using PELTANIX.VUE.Base.Entities;
+
+namespace PELTANIX.VUE.Custom.Entities
+{
+    /// <summary>
+    /// Adjustment voucher extras. This type declares no members, so only base state is serialized.
+    /// </summary>
+    [DataContract(Namespace = "http://www.contracts.example")]
+    public class AdjustmentVoucherAdditionalInfo : BaseEntity
+    {
+        #region Constructors
+        /// <summary>
+        /// Skipped during deserialization.
+        /// </summary>
+        public AdjustmentVoucherAdditionalInfo()
+            : base()
+        { }
+        #endregion
+    }
+}

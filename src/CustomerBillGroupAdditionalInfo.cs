@@ -1,0 +1,25 @@
+using System.Data.Common;
+using System.Runtime.Serialization;
+
+using PELTANIX.VUE.Common.Entities;
+using PELTANIX.VUE.Base.Entities;
+
+namespace PELTANIX.VUE.Custom.Entities
+{
+    /// <summary>
+    /// Customer bill group extras. This type declares no members, so only BaseEntity state is
+    /// serialized.
+    /// </summary>
+    [DataContract(Namespace = "http://www.contracts.example")]
+    public class CustomerBillGroupAdditionalInfo : BaseEntity
+    {
+        #region Constructors
+        /// <summary>
+        /// Skipped during deserialization.
+        /// </summary>
+        public CustomerBillGroupAdditionalInfo()
+            : base()
+        { }
+        #endregion
+    }
+}

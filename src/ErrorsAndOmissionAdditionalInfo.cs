@@ -1,0 +1,25 @@
+using System.Data.Common;
+using System.Runtime.Serialization;
+
+using PELTANIX.VUE.Common.Entities;
+using PELTANIX.VUE.Base.Entities;
+
+namespace PELTANIX.VUE.Custom.Entities
+{
+    /// <summary>
+    /// Errors and omissions extras. This type declares no members, so only base state is
+    /// serialized.
+    /// </summary>
+    [DataContract(Namespace = "http://www.contracts.example")]
+    public class ErrorsAndOmissionAdditionalInfo : BaseEntity
+    {
+        #region Constructors
+        /// <summary>
+        /// Skipped on deserialize.
+        /// </summary>
+        public ErrorsAndOmissionAdditionalInfo()
+            : base()
+        { }
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+using System.Data.Common;
+using System.Runtime.Serialization;
+
+using PELTANIX.VUE.Common.Entities;
+using PELTANIX.VUE.Base.Entities;
+
+namespace PELTANIX.VUE.Custom.Entities
+{
+    /// <summary>
+    /// Field office extras. This type declares no members, so only BaseEntity state travels.
+    /// </summary>
+    [DataContract(Namespace = "http://www.contracts.example")]
+    public class FieldOfficeAdditionalInfo : BaseEntity
+    {
+        #region Constructors
+        /// <summary>
+        /// Not invoked by the serializer.
+        /// </summary>
+        public FieldOfficeAdditionalInfo()
+            : base()
+        { }
+        #endregion
+    }
+}

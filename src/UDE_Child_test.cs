@@ -1,0 +1,18 @@
+namespace PELTANIX.VUE.Custom.Entities
+{
+    using PELTANIX.VUE.Common.Entities;
+    using System.Runtime.Serialization;
+
+    [DataContract(Namespace = "http://www.vendor.example")]
+    public partial class UDE_Child_test : BaseEntity
+    {
+        	
+        /// <summary>
+        /// DataContractSerializer skips this constructor on deserialization, so set no defaults
+        /// here.
+        /// </summary>
+        public UDE_Child_test() 
+        {
+        }
+    }
+}
