@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
-using PELTANIX.VUE.Custom.Entities;
 using Xunit;
 
 namespace PELTANIX.VUE.Custom.Entities.Tests
