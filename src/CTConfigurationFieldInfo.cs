@@ -7,7 +7,7 @@ using PELTANIX.VUE.Base.Entities;
 namespace PELTANIX.VUE.Custom.Entities
 {
     /// <summary>
-    /// Criteria fields for CT matching, pairing each ID with a display text. Most IDs here are
+    /// Criteria fields for CT matching, pairing each ID with a display text. Several IDs here are
     /// strings, while ConfigurationFieldInfo uses ints, so values cannot be copied between the two
     /// without conversion.
     /// </summary>
